@@ -1,0 +1,45 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class Back : MonoBehaviour
+{
+    public void OnMouseEnter()
+    {
+        renderer.material.color = Color.gray;
+    }
+
+    public void OnMouseExit()
+    {
+        renderer.material.color = Color.white;
+    }
+
+    public void OnMouseUp()
+    {
+		if (isQuitButton) 
+		{
+			Application.Quit();
+		} 
+		else if (isQualityButtonFastest) 
+		{
+			QualitySettings.currentLevel = QualityLevel.Fastest;
+		} 
+		else if (isQualityButtonFantastic) 
+		{
+			QualitySettings.currentLevel = QualityLevel.Fantastic;
+		} 
+		else if (isNewGameButton) 
+		{
+			Application.LoadLevel (0);
+		} 
+		else if (isOptionsButton) 
+		{
+			camera1.enabled = false;
+			camera2.enabled = true;
+		} 
+		else if (isMainMenuButton) 
+		{
+			Application.LoadLevel (0);
+		}
+    }
+}
