@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class Back : MonoBehaviour
 {
+    public bool isQuitButton, isQualityButtonFastest, isQualityButtonFantastic, isNewGameButton, isOptionsButton, isMainMenuButton;
+    public Camera camera1, camera2;
+
     public void OnMouseEnter()
     {
         renderer.material.color = Color.gray;

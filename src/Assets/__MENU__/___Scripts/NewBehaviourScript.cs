@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class NewBehaviourScript : MonoBehaviour
 {
+    public bool isQuitButton, isQualityButtonFastest, isQualityButtonFantastic, isNewGameButton, isOptionsButton, isMainMenuButton;
+    public Camera camera1, camera2;
+
     public void OnMouseUp()
     {
 		if (isQuitButton) 
