@@ -7,7 +7,7 @@ public partial class Menu : MonoBehaviour
 	public bool isQuitButton, isQualityButtonFastest, isQualityButtonFantastic, isNewGameButton, isOptionsButton, isMainMenuButton;
 	public Camera camera1, camera2;
 
-	public void onMouseEnter()
+	public void OnMouseEnter()
 	{
 		renderer.material.color = Color.gray;
 	}
@@ -16,7 +16,7 @@ public partial class Menu : MonoBehaviour
 	{
 	}
 
-	public void onMouseUp()
+	public void OnMouseUp()
     {
 		if (isQuitButton) 
 		{
