@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class Back : MonoBehaviour
+public class Back : MonoBehaviour
 {
     public bool isQuitButton, isQualityButtonFastest, isQualityButtonFantastic, isNewGameButton, isOptionsButton, isMainMenuButton;
     public Camera camera1, camera2;

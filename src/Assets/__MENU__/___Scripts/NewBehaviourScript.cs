@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class NewBehaviourScript : MonoBehaviour
+public class NewBehaviourScript : MonoBehaviour
 {
     public bool isQuitButton, isQualityButtonFastest, isQualityButtonFantastic, isNewGameButton, isOptionsButton, isMainMenuButton;
     public Camera camera1, camera2;
